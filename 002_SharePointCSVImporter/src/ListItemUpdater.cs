@@ -1,7 +1,7 @@
 using CSVParser;
 using Microsoft.SharePoint.Client;
 using SharePointCSVImporter.Logger;
-using SharePointCSVImporter.RuleEditors.ExternalLookupVM;
+using static SharePointCSVImporter.RuleEditors.ExternalLookupVM;
 using SharePointCSVImporter.SharePoint.ListsService;
 using System;
 using System.Collections.Generic;
@@ -10,7 +10,6 @@ using System.ServiceModel;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
-using System.Windows.Browser;
 using System.Xml.Linq;
 
 namespace SharePointCSVImporter
@@ -226,7 +225,7 @@ namespace SharePointCSVImporter
             _overwrite = overwrite;
             if (!string.IsNullOrEmpty(listName) && mappedData != null)
             {
-                var hasExternalLookUps = mappedData.SelectMany(c => c.Value).Where(c=>c.FieldMapping.Transformation != null && c.FieldMapping.Transformation.TransformationType.Equals(TransformationType.ExternalLookup)).Any();
+                var hasExternalLookUps = mappedData.SelectMany(c => c.Value).Where(c=>c.FieldMapping.Transformation != null && c.FieldMapping.Transformation.TransformationType.Equals(TransformationType.ExternalLookupReplace)).Any();
                 // Items from the external list must be loaded before any rows are built, because
                 // ExternalLookupReplace reads them while the XML is being built.
                 if (hasExternalLookUps)
@@ -565,7 +564,7 @@ namespace SharePointCSVImporter
         {
             // Only the first external lookup transformation decides which external list gets
             // loaded.
-            var transformMap = _mappedData.SelectMany(c => c.Value).Where(c=>c.FieldMapping.Transformation != null && c.FieldMapping.Transformation.TransformationType.Equals(TransformationType.ExternalLookup)).Select(c => c.FieldMapping.Transformation).FirstOrDefault();
+            var transformMap = _mappedData.SelectMany(c => c.Value).Where(c=>c.FieldMapping.Transformation != null && c.FieldMapping.Transformation.TransformationType.Equals(TransformationType.ExternalLookupReplace)).Select(c => c.FieldMapping.Transformation).FirstOrDefault();
             var transformRule = transformMap.TransformRule;
             var sourceUrl = ExternalLookupTranformParser.GetUrlFromTranformRule(transformRule);
             var sourceListName = ExternalLookupTranformParser.GetListNameFromTransformRule(transformRule);
@@ -620,19 +619,19 @@ namespace SharePointCSVImporter
             {
                 switch (column.FieldMapping.Transformation.TransformationType)
                 {
-                    case TransformationType.FindAndReplace:
+                    case TransformationType.StringReplace:
                         //do find and replace
                         returnObj = column.Value.ToString().Replace(column.FieldMapping.Transformation.TransformRule,
                             column.FieldMapping.Transformation.TransformValue);
                         break;
-                    case TransformationType.LookupList:
+                    case TransformationType.LookupReplace:
                     {
                         //find and return From list
                         //return the replacement text
                         returnObj = LookupReplace(column.Value, column.FieldMapping.Transformation);
                         break;
                     }
-                    case TransformationType.ExternalLookup:
+                    case TransformationType.ExternalLookupReplace:
                     {
                         returnObj = ExternalLookupReplace(column.Value, column.FieldMapping.Transformation, allColumns);
                         break;
@@ -870,7 +869,7 @@ namespace SharePointCSVImporter
             {
                 processCompleteCalled = true;
                 UpdateCompletedAction(true, message);
-                if (loggingTask != null && loggingTask.Status == TaskStatus.Running)
+                if (loggingTask != null && !loggingTask.IsCompleted)
                 {
                     // Waits for the pending error logging so the logger passed on is complete.
                     loggingTask.Wait();
@@ -910,7 +909,7 @@ namespace SharePointCSVImporter
         {
             if (exception == null && updateResponse != null)
             {
-                if (loggingTask!= null && loggingTask.Status == TaskStatus.Running)
+                if (loggingTask!= null && !loggingTask.IsCompleted)
                 {
                     // Waits for the previous logging task, so only one writes to the logger at a
                     // time.

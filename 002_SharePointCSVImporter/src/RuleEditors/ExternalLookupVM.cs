@@ -236,7 +236,7 @@ namespace SharePointCSVImporter.RuleEditors
 
         public void ReadTransformValues(FieldTransformation transform)
         {
-            if (transform != null && transform.TransformationType == TransformationType.ExternalListLookup && !String.IsNullOrEmpty(transform.TransformRule))
+            if (transform != null && transform.TransformationType == TransformationType.ExternalLookupReplace && !String.IsNullOrEmpty(transform.TransformRule))
             {
                 string rule = transform.TransformRule;
 
@@ -523,7 +523,7 @@ namespace SharePointCSVImporter.RuleEditors
                   && !String.IsNullOrEmpty(vm.targetFieldName))
                 {
                     transform = new FieldTransformation();
-                    transform.TransformationType = TransformationType.ExternalListLookup;
+                    transform.TransformationType = TransformationType.ExternalLookupReplace;
                     transform.TransformRule = vm.WebUrl + "|" + vm.ListName + "|" + vm.useFirstIfMulti.ToString()
                                                + "|" + vm.blankIfNull.ToString() + "|" + vm.targetFieldName;
                     // An empty CSV column still writes "Field:", which parses back to an empty

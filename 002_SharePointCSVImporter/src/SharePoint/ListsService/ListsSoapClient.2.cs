@@ -2,6 +2,50 @@ using System;
 namespace SharePointCSVImporter.SharePoint.ListsService {
     public partial class ListsSoapClient : System.ServiceModel.ClientBase<SharePointCSVImporter.SharePoint.ListsService.ListsSoap>, SharePointCSVImporter.SharePoint.ListsService.ListsSoap {
         
+        private System.EventHandler<DeleteContentTypeXmlDocumentCompletedEventArgs> dh;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> di;
+        
+        private System.EventHandler<GetAttachmentCollectionCompletedEventArgs> dj;
+        
+        private System.EventHandler<GetListAndViewCompletedEventArgs> dk;
+        
+        private System.EventHandler<GetListCollectionCompletedEventArgs> dl;
+        
+        private System.EventHandler<GetListCompletedEventArgs> dm;
+        
+        private System.EventHandler<GetListContentTypeCompletedEventArgs> dn;
+        
+        private System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> dp;
+        
+        private System.EventHandler<GetListContentTypesCompletedEventArgs> dq;
+        
+        private System.EventHandler<GetListItemChangesCompletedEventArgs> dr;
+        
+        private System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs> ds;
+        
+        private System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs> dt;
+        
+        private System.EventHandler<GetListItemsCompletedEventArgs> du;
+        
+        private System.EventHandler<GetVersionCollectionCompletedEventArgs> dv;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> dw;
+        
+        private System.EventHandler<UndoCheckOutCompletedEventArgs> dx;
+        
+        private System.EventHandler<UpdateContentTypeCompletedEventArgs> dy;
+        
+        private System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs> dz;
+        
+        private System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs> ea;
+        
+        private System.EventHandler<UpdateListCompletedEventArgs> eb;
+        
+        private System.EventHandler<UpdateListItemsCompletedEventArgs> ec;
+        
+        private System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs> ed;
+        
         /// <summary>
         /// Occurs when the DeleteContentTypeXmlDocument operation completes.
         /// </summary>
@@ -738,6 +782,23 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
             // cannot tell overlapping AddAttachment calls apart. The five-argument overload lets
             // callers tag each call.
             this.AddAttachmentAsync(listName, listItemID, fileName, attachment, null);
+        }
+        
+        public void AddAttachmentAsync(string listName, string listItemID, string fileName, byte[] attachment, object userState) {
+            if ((this.onBeginAddAttachmentDelegate == null)) {
+                this.onBeginAddAttachmentDelegate = new System.ServiceModel.ClientBase<ListsSoap>.BeginOperationDelegate(this.OnBeginAddAttachment);
+            }
+            if ((this.onEndAddAttachmentDelegate == null)) {
+                this.onEndAddAttachmentDelegate = new System.ServiceModel.ClientBase<ListsSoap>.EndOperationDelegate(this.OnEndAddAttachment);
+            }
+            if ((this.onAddAttachmentCompletedDelegate == null)) {
+                this.onAddAttachmentCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAddAttachmentCompleted);
+            }
+            base.InvokeAsync(this.onBeginAddAttachmentDelegate, new object[] {
+                        listName,
+                        listItemID,
+                        fileName,
+                        attachment}, this.onEndAddAttachmentDelegate, this.onAddAttachmentCompletedDelegate, userState);
         }
     }
 }

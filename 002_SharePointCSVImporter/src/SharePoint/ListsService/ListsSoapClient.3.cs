@@ -1,7 +1,5 @@
 namespace SharePointCSVImporter.SharePoint.ListsService {
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ListsSoapClient : System.ServiceModel.ClientBase<ListsSoap>, ListsSoap {
 
         public void OpenAsync(object userState) {

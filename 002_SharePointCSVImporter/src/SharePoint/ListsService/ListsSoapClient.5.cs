@@ -2,8 +2,6 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ListsSoapClient : System.ServiceModel.ClientBase<ListsSoap>, ListsSoap {
         
         private System.EventHandler<AddAttachmentCompletedEventArgs> AddAttachmentOperationCompleted;
@@ -47,9 +45,9 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         private System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> GetListContentTypesAndPropertiesOperationCompleted;
         
         private void OnAddAttachmentCompleted(object state) {
-            if ((this.AddAttachmentOperationCompleted != null)) {
+            if ((this.AddAttachmentCompleted != null)) {
                 System.ServiceModel.ClientBase<ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.AddAttachmentOperationCompleted(this, new AddAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.AddAttachmentCompleted(this, new AddAttachmentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -216,18 +216,6 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         public ListsSoapClient() {
         }
 
-        public ListsSoapClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-
-        public ListsSoapClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-
-        public ListsSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-
         public ListsSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
