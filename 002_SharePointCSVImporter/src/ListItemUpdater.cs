@@ -81,7 +81,8 @@ namespace SharePointCSVImporter
         /// <summary>
         /// Rows are grouped by key, not by position: each window takes keys in (i, i + nSize],
         /// starting at i = -1. With nSize 150 the first group holds keys 0..149 and the next holds
-        /// 150..299. The upper bound is capped at data.Count, and negative keys are never included.
+        /// 150..299. The upper bound is capped at the largest key, so rows after gaps left by malformed
+        /// lines are kept, and negative keys are never included.
         /// </summary>
         public static List<List<KeyValuePair<int, List<MappedValue>>>> SplitUpdates(Dictionary<int, List<MappedValue>> data, int nSize = 151)
         {
@@ -98,9 +99,9 @@ namespace SharePointCSVImporter
             {
                 List<KeyValuePair<int, List<MappedValue>>> part;
 
-                for (var i = -1; i <= data.Count; i += nSize)
+                for (var i = -1; i <= data.Keys.Max(); i += nSize)
                 {
-                    var endSize = Math.Min(i + nSize, data.Count);
+                    var endSize = Math.Min(i + nSize, data.Keys.Max());
                     part = data.Where(c => c.Key > i && c.Key <= endSize).ToList();
                     if (part != null && part.Count > 0)
                     {
@@ -247,10 +248,11 @@ namespace SharePointCSVImporter
                 {
                     itemToDeleteMethods = new Dictionary<int, XElement>();
                 }
-                if (!itemToDeleteMethods.ContainsKey(itemId))
+                if (!itemToDeleteMethods.Values.Any(m => m.Element("Field").Value.Equals(itemId.ToString())))
                 {
                     // Entries are keyed by a running counter, not by item id, so
-                    // SplitDeleteOperations can window them by key.
+                    // SplitDeleteOperations can window them by key; an item already queued is
+                    // found by the ID field of its delete method.
                     itemToDeleteMethods.Add(itemToDeleteKey,CreateDeleteMethod(itemId));
                     itemToDeleteKey++;
                 }
@@ -527,7 +529,7 @@ namespace SharePointCSVImporter
                         var dateTime = DateTime.MinValue;
                         if (DateTime.TryParse(value.ToString(), out dateTime))
                         {
-                            returnObj = dateTime.ToString("yyyy-MM-ddThh:mm:ssZ");
+                            returnObj = dateTime.ToString("yyyy-MM-ddTHH:mm:ssZ");
                         }
                         break;
                     }
@@ -620,9 +622,7 @@ namespace SharePointCSVImporter
                 switch (column.FieldMapping.Transformation.TransformationType)
                 {
                     case TransformationType.StringReplace:
-                        //do find and replace
-                        returnObj = column.Value.ToString().Replace(column.FieldMapping.Transformation.TransformRule,
-                            column.FieldMapping.Transformation.TransformValue);
+                        returnObj = StringReplace(column.Value.ToString(), column.FieldMapping.Transformation);
                         break;
                     case TransformationType.LookupReplace:
                     {
@@ -740,10 +740,11 @@ namespace SharePointCSVImporter
                 var itemValue = c[column];
                 var itemValueForTypeCmp = formatValueToType(itemValue, columnType);
                 var compareToValue = formatValueToType(value, columnType);
-                // A time of 12:00:00 is treated as date-only, so only the date parts are compared.
-                if (columnType.Equals("Microsoft.SharePoint.Client.FieldDateTime") && compareToValue.ToString().Contains("T12:00:00"))
+                // A time of midnight (00:00:00) is treated as date-only, so only the date parts are
+                // compared.
+                if (columnType.Equals("Microsoft.SharePoint.Client.FieldDateTime") && compareToValue.ToString().Contains("T00:00:00"))
                 {
-                    //don't compare times if they are 12:00:00
+                    //don't compare times if they are 00:00:00
                     itemValueForTypeCmp = itemValueForTypeCmp.ToString().Split('T')[0];
                     compareToValue = compareToValue.ToString().Split('T')[0];
                 }
@@ -756,6 +757,26 @@ namespace SharePointCSVImporter
             return returnVal;
         }
 
+
+        /// <summary>
+        /// A rule "Left:N" or "Right:N" trims N characters from that end of the value and puts the
+        /// replace text in their place; any other rule is text to find and replace.
+        /// </summary>
+        private static string StringReplace(string value, FieldTransformation fieldTransformation)
+        {
+            var rule = fieldTransformation.TransformRule;
+            var replaceText = fieldTransformation.TransformValue ?? "";
+            int trim;
+            if (rule.StartsWith("Left:") && int.TryParse(rule.Substring(5), out trim))
+            {
+                return replaceText + value.Substring(Math.Min(trim, value.Length));
+            }
+            if (rule.StartsWith("Right:") && int.TryParse(rule.Substring(6), out trim))
+            {
+                return value.Substring(0, value.Length - Math.Min(trim, value.Length)) + replaceText;
+            }
+            return value.Replace(rule, fieldTransformation.TransformValue);
+        }
 
         private object LookupReplace(object p, FieldTransformation fieldTransformation)
         {
@@ -799,7 +820,7 @@ namespace SharePointCSVImporter
 
         private void OnGetItemsFailed(object sender, ClientRequestFailedEventArgs args)
         {
-            ErrorAction("An error occurred when reading existing records/r/n" + args.ErrorDetails);
+            ErrorAction("An error occurred when reading existing records\r\n" + args.ErrorDetails);
         }
 
         private void onGetItemsSucceeded(object sender, ClientRequestSucceededEventArgs args)
@@ -831,7 +852,7 @@ namespace SharePointCSVImporter
 
         private void OnGetListFailed(object sender, ClientRequestFailedEventArgs args)
         {
-            ErrorAction("An error Occurred.  Continue?/r/n/" + args.Message);
+            ErrorAction("An error Occurred.  Continue?\r\n" + args.Message);
         }
 
         private void OnGetListInfoSucceeded(object sender, ClientRequestSucceededEventArgs args)

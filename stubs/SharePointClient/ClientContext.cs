@@ -87,7 +87,7 @@ namespace Microsoft.SharePoint.Client
                 }
                 catch (Exception ex)
                 {
-                    failedCallback(this, new ClientRequestFailedEventArgs(ex.Message, ex.ToString()));
+                    failedCallback(this, new ClientRequestFailedEventArgs(ex.Message, ex.Message));
                     return;
                 }
                 succeededCallback(this, new ClientRequestSucceededEventArgs());

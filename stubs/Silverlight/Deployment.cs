@@ -1,5 +1,6 @@
 // Stand-in for Silverlight's System.Windows.Deployment and its UI dispatcher: actions are queued
-// and run one at a time, in order, on one dispatcher thread.
+// and run one at a time, in order, on one dispatcher thread. As in Silverlight, asynchronous calls
+// started on that thread complete on it.
 using System.Collections.Concurrent;
 using System.Threading;
 
@@ -34,6 +35,7 @@ namespace System.Windows
 
         private void Run()
         {
+            SynchronizationContext.SetSynchronizationContext(new DispatcherSynchronizationContext(this));
             foreach (var action in queue.GetConsumingEnumerable())
             {
                 try
@@ -47,6 +49,21 @@ namespace System.Windows
                     Console.Error.WriteLine("Unhandled error on the dispatcher: " + ex);
                 }
             }
+        }
+    }
+
+    public class DispatcherSynchronizationContext : SynchronizationContext
+    {
+        private readonly Dispatcher dispatcher;
+
+        public DispatcherSynchronizationContext(Dispatcher dispatcher)
+        {
+            this.dispatcher = dispatcher;
+        }
+
+        public override void Post(SendOrPostCallback d, object state)
+        {
+            dispatcher.BeginInvoke(() => d(state));
         }
     }
 }
