@@ -81,6 +81,10 @@ namespace SharePointCSVImporter
 
         public void ClearMapping()
         {
+            // Clears stored configuration as well as the in-memory mappings, so a reload does not
+            // bring the old mapping back.
+            ConfigManager.ClearStorage();
+            GetFreshFieldMappings();
         }
 
         // Called after new fields are received...
@@ -130,12 +134,7 @@ namespace SharePointCSVImporter
 
         private void ClearMappingButton_Click(object sender, RoutedEventArgs e)
         {
-
-            // Clears stored configuration as well as the in-memory mappings, so a reload does not
-            // bring the old mapping back.
-            ConfigManager.ClearStorage();
-            GetFreshFieldMappings();
-
+            ClearMapping();
         }
 
         private void ExportMappButton_Click(object sender, RoutedEventArgs e)
