@@ -98,10 +98,11 @@ namespace SharePointCSVImporter
             else
             {
                 List<KeyValuePair<int, List<MappedValue>>> part;
+                var lastKey = data.Keys.Max();
 
-                for (var i = -1; i <= data.Keys.Max(); i += nSize)
+                for (var i = -1; i <= lastKey; i += nSize)
                 {
-                    var endSize = Math.Min(i + nSize, data.Keys.Max());
+                    var endSize = Math.Min(i + nSize, lastKey);
                     part = data.Where(c => c.Key > i && c.Key <= endSize).ToList();
                     if (part != null && part.Count > 0)
                     {
