@@ -4,8 +4,6 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
     
     public partial class ListsSoapClient : System.ServiceModel.ClientBase<ListsSoap>, ListsSoap {
         
-        private System.EventHandler<AddAttachmentCompletedEventArgs> AddAttachmentOperationCompleted;
-        
         private System.EventHandler<AddDiscussionBoardItemCompletedEventArgs> AddDiscussionBoardItemOperationCompleted;
         
         private System.EventHandler<AddListCompletedEventArgs> AddListOperationCompleted;
