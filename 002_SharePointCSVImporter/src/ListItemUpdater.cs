@@ -787,16 +787,16 @@ namespace SharePointCSVImporter
             {
                 if (!string.IsNullOrEmpty(fieldTransformation.TransformValue))
                 {
-                    fieldTransformation.TransformValue.Replace("\"","");
-                    if (fieldTransformation.TransformValue.Contains("|"))
+                    var transformValue = fieldTransformation.TransformValue.Replace("\"","");
+                    if (transformValue.Contains("|"))
                     {
                         // TransformValue holds "from:to" pairs separated by '|'. The first pair
                         // whose "from" equals the value supplies the replacement.
-                        matchList = fieldTransformation.TransformValue.Split('|').ToList();
+                        matchList = transformValue.Split('|').ToList();
                     }
                     else
                     {
-                        matchList.Add(fieldTransformation.TransformValue);
+                        matchList.Add(transformValue);
                     }
 
                     try

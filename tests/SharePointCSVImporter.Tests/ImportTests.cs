@@ -133,7 +133,7 @@ namespace SharePointCSVImporter.Tests
             mappings[0].Transformation = new FieldTransformation { TransformationType = TransformationType.StringReplace, TransformRule = "Dr ", TransformValue = "" };
             mappings[1].Transformation = new FieldTransformation { TransformationType = TransformationType.StringReplace, TransformRule = "Right:11", TransformValue = "example.org" };
             mappings[2].Transformation = new FieldTransformation { TransformationType = TransformationType.StringReplace, TransformRule = "Left:2", TransformValue = "T-" };
-            mappings[3].Transformation = new FieldTransformation { TransformationType = TransformationType.LookupReplace, TransformValue = "E:Engineering|F:Finance" };
+            mappings[3].Transformation = new FieldTransformation { TransformationType = TransformationType.LookupReplace, TransformValue = "\"E\":\"Engineering\"|F:Finance" };
             var data = TestSite.Map(mappings, "Name,Mail,Team,Dept\nDr Carl,carl@example.com,xxRed,E\nDora,dora@example.com,xxBlue,Z");
 
             Import(data, false, 0);
