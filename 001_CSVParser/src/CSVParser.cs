@@ -85,13 +85,11 @@ namespace CSVParser
             {
                 mappedData = new Dictionary<int, List<MappedValue>>();
                 Dictionary<int, List<string>> parsedDataTemp = parsedData;
-                // This needs a row keyed 0 with at least three values, and at least three
-                // mappings.
+                // This needs a row keyed 0.
                 var firstRow = parsedDataTemp[0];
                 // Only the first three columns are compared to decide whether row 0 is the header
-                // row.
-                if (firstRow[0].Equals(mappings[0].CsvColumnName) && firstRow[1].Equals(mappings[1].CsvColumnName) &&
-                    firstRow[2].Equals(mappings[2].CsvColumnName))
+                // row; a file with fewer columns compares the ones it has.
+                if (firstRow.Take(3).SequenceEqual(mappings.Take(3).Select(m => m.CsvColumnName)))
                 {
                     // parsedDataTemp is the same dictionary the caller passed in, so the header
                     // row is removed from the caller's data as well.

@@ -68,6 +68,10 @@ namespace SharePointCSVImporter.Tests
             Assert.Same(mappings[1], mapped[1][1].FieldMapping);
             Assert.Equal("2", mapped[1][1].Value);
             Assert.Equal(2, mapped[3].Count);
+
+            var twoColumns = CSVParser.CSVParser.GetFreshFieldMappings(new List<string> { "A", "B" });
+            Assert.Equal(new[] { 1 }, CSVParser.CSVParser.GetMappedValues(twoColumns, CSVParser.CSVParser.CSVParseFile(Csv("A,B\n1,2"))).Keys);
+            Assert.Equal(new[] { 1 }, CSVParser.CSVParser.GetMappedValues(mappings, CSVParser.CSVParser.CSVParseFile(Csv("A\"B,C\n1,2,3"))).Keys);
         }
 
         [Fact]
