@@ -45,9 +45,8 @@ namespace SharePointCSVImporter
             }
             else
             {
-                //The existing context url may be a prefix of the requested url,
-                //so an exact match would never succeed - check containment instead
-                if (!url.Contains(thisContext.Url))
+                //A subsite url contains its parent's url, so only the same url keeps the context
+                if (!url.Equals(thisContext.Url))
                 {
                     thisContext.Dispose();
                     thisContext = new ClientContext(url);
@@ -223,9 +222,8 @@ namespace SharePointCSVImporter
                             {
                                 try
                                 {
-               // Where is lazy, so an indexer failure shows up at Count() further down, outside
-               // this try, not inside it.
-               foundItems = itemsToCheck.Where(c => c[firstFilterField.Key] != null && c[firstFilterField.Key].ToString().ToLower().Trim().Equals(firstFilterField.Value.ToLower().Trim()));
+               // ToList runs the filter here, so an indexer failure is caught by this try.
+               foundItems = itemsToCheck.Where(c => c[firstFilterField.Key] != null && c[firstFilterField.Key].ToString().ToLower().Trim().Equals(firstFilterField.Value.ToLower().Trim())).ToList();
                                 }
                                 catch
                                 {
@@ -242,7 +240,7 @@ namespace SharePointCSVImporter
                                  {
                                      foundItems = itemsToCheck.Where(c => c[firstFilterField.Key] != null
                                          && c[secondFilterField.Key] != null && c[firstFilterField.Key].ToString().ToLower().Trim().Equals(firstFilterField.Value.ToLower().Trim())
-                                         && c[secondFilterField.Key].ToString().ToLower().Trim().Equals(secondFilterField.Value.ToLower().Trim()));
+                                         && c[secondFilterField.Key].ToString().ToLower().Trim().Equals(secondFilterField.Value.ToLower().Trim())).ToList();
 
                                  }
                                  catch
@@ -261,7 +259,7 @@ namespace SharePointCSVImporter
                                         && c[thirdFilterField.Key] != null
                                         && c[firstFilterField.Key].ToString().ToLower().Trim().Equals(firstFilterField.Value.ToLower().Trim())
                                         && c[secondFilterField.Key].ToString().ToLower().Trim().Equals(secondFilterField.Value.ToLower().Trim())
-                                        && c[thirdFilterField.Key].ToString().ToLower().Trim().Equals(thirdFilterField.Value.ToLower().Trim()));
+                                        && c[thirdFilterField.Key].ToString().ToLower().Trim().Equals(thirdFilterField.Value.ToLower().Trim())).ToList();
 
                                 }
                                 catch
@@ -275,13 +273,13 @@ namespace SharePointCSVImporter
                                 itemFound = true;
                                 if (foundItems.Count().Equals(1))
                                 {
-                                    // The cast expects a string field; a non-string target field
-                                    // such as a lookup value makes the cast throw.
-                                    transformedValue = (string)foundItems.FirstOrDefault()[targetField];
+                                    // A non-string target field, such as a number or a date, is
+                                    // written as its text.
+                                    transformedValue = Convert.ToString(foundItems.FirstOrDefault()[targetField]);
                                 }
                                 else if(useFirstIfMultiple)
                                 {
-                                    transformedValue = (string)foundItems.FirstOrDefault()[targetField];
+                                    transformedValue = Convert.ToString(foundItems.FirstOrDefault()[targetField]);
                                 }
 
                             }
@@ -294,9 +292,9 @@ namespace SharePointCSVImporter
                 }
             }
 
-            // This compares values and not the found flag, so a match whose target value equals
-            // the input is also blanked when returnBlankIfNoMatch is set.
-            if (string.Equals(transformedValue, preCheckValue))
+            // Only a missing match is blanked; a match keeps its value even when it equals the
+            // input.
+            if (!itemFound)
             {
                 if (returnBlankIfNoMatch)
                 {

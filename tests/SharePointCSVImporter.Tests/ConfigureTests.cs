@@ -221,6 +221,12 @@ namespace SharePointCSVImporter.Tests
             Assert.True(TestSite.Wait<bool>(done => worker.TestListSettings(site.WebUrl, "Departments", new[] { "Code", "Region" }, done)));
             Assert.False(TestSite.Wait<bool>(done => worker.TestListSettings(site.WebUrl, "Departments", new[] { "Code", "Nope" }, done)));
             Assert.False(TestSite.Wait<bool>(done => worker.TestListSettings(site.WebUrl, "Missing", new[] { "Code" }, done)));
+
+            using (var subsite = new SharePointServer.SiteServer(site.WebUrl + "sub/", new SharePointServer.SharePointSite()))
+            {
+                subsite.Start();
+                Assert.False(TestSite.Wait<bool>(done => worker.TestListSettings(site.WebUrl + "sub/", "Departments", new[] { "Code" }, done)));
+            }
         }
     }
 }

@@ -177,6 +177,21 @@ namespace SharePointCSVImporter.Tests
         }
 
         [Fact]
+        public void ItemExists_WritesTheMatchOrBlanksOnlyWithoutOne()
+        {
+            var items = site.Items("Departments");
+            var worker = new ExternalListLookupWorker();
+            string value;
+
+            Assert.True(worker.ItemExists(new Dictionary<string, string> { { "Code", "ENG" } }, "SortOrder", false, true, "ENG", items, out value));
+            Assert.Equal("1", value);
+            Assert.True(worker.ItemExists(new Dictionary<string, string> { { "Code", "FIN" } }, "Title", false, true, "FIN", items, out value));
+            Assert.Equal("FIN", value);
+            Assert.False(worker.ItemExists(new Dictionary<string, string> { { "Nope", "ENG" } }, "Title", true, true, "ENG", items, out value));
+            Assert.Equal("", value);
+        }
+
+        [Fact]
         public void UpdateFromCsV_LogsRowsTheSiteRejects()
         {
             var mappings = KeyedMappings();
