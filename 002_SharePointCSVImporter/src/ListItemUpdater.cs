@@ -296,6 +296,7 @@ namespace SharePointCSVImporter
             else
             {
                 MessageBox.Show(errorMessage);
+                ProcessComplete(false, errorMessage);
             }
         }
 
@@ -354,8 +355,8 @@ namespace SharePointCSVImporter
         private void client_UpdateListItemsCompleted(object sender, UpdateListItemsCompletedEventArgs e)
         {
             // updateIndex still points at the batch that just completed, so the errors are logged
-            // against the XML that was actually sent.
-            SearchCatchErrors(e.Result, e.Error, pendingBatchUpdates[updateIndex]);
+            // against the XML that was actually sent. A failed call has no result to read.
+            SearchCatchErrors(e.Error == null ? e.Result : null, e.Error, pendingBatchUpdates[updateIndex]);
 
             updateIndex = updateIndex + 1;
             var totalUpdateGroups = pendingBatchUpdates.Count;
@@ -388,6 +389,13 @@ namespace SharePointCSVImporter
 
         private void deleteClient_UpdateListItemsCompleted(object sender, UpdateListItemsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                // A failed batch ends the deletes, so only the batches sent before it count.
+                logger.ItemsDeleted = splitDeletes == null ? 0 : splitDeletes.Take(currentDeleteCounter).Sum(c => c.Count);
+                ProcessComplete(false, "CSV File Import Completed, but Duplicate Records were not Removed\r\n" + e.Error.Message);
+                return;
+            }
             if (splitDeletes != null && currentDeleteCounter < totalDeleteBatches)
             {
                 // Moves on to the next delete batch. Once every batch from splitDeletes has been
@@ -890,7 +898,7 @@ namespace SharePointCSVImporter
             if (!processCompleteCalled)
             {
                 processCompleteCalled = true;
-                UpdateCompletedAction(true, message);
+                UpdateCompletedAction(success, message);
                 if (loggingTask != null && !loggingTask.IsCompleted)
                 {
                     // Waits for the pending error logging so the logger passed on is complete.
@@ -938,6 +946,10 @@ namespace SharePointCSVImporter
                     loggingTask.Wait();
                 }
                 loggingTask = Task.Factory.StartNew(() => logger.LogUpdateErrors(updateResponse, updatesSent));
+            }
+            else if (exception != null)
+            {
+                ErrorAction("An error occurred when sending a batch of updates\r\n" + exception.Message);
             }
         }
 

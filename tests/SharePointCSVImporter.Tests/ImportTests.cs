@@ -102,6 +102,37 @@ namespace SharePointCSVImporter.Tests
                 (message, percent) => { }, done, (success, message) => done("finished"), logger => done("completed")));
 
             Assert.Contains("Missing", error);
+
+            var errors = new ConcurrentQueue<string>();
+            var insertOnly = new ListItemUpdater(site.WebUrl);
+            var logger = TestSite.Wait<Logger.Logger>(done => insertOnly.UpdateFromCsV(data, "Missing", false, 0,
+                (message, percent) => { }, errors.Enqueue, (success, message) => { }, done));
+            Assert.Contains("Missing", errors.Single());
+            Assert.Equal(0, logger.LogCount);
+
+            data[1][0].FieldMapping.Transformation = new FieldTransformation
+            {
+                TransformationType = TransformationType.ExternalLookupReplace,
+                TransformRule = site.WebUrl + "|Missing|True|False|Title",
+                TransformValue = "Code:Mail"
+            };
+            var lookup = new ListItemUpdater(site.WebUrl);
+            Assert.False(TestSite.Wait<bool>(done => lookup.UpdateFromCsV(data, "Contacts", false, 0,
+                (message, percent) => { }, message => { }, (success, message) => done(success), completed => { })));
+        }
+
+        [Fact]
+        public void UpdateFromCsV_FailedDeletesAreNotCounted()
+        {
+            var data = TestSite.Map(KeyedMappings("Mail"), "Mail,Born,Name\nada@example.com,,Ada A");
+            var finished = new ConcurrentQueue<bool>();
+            var updater = new ListItemUpdater(site.WebUrl);
+
+            var logger = TestSite.Wait<Logger.Logger>(done => updater.UpdateFromCsV(data, "Contacts", true, 2,
+                (message, percent) => { if (percent == 98) site.Dispose(); }, error => { }, (success, message) => finished.Enqueue(success), done));
+
+            Assert.Equal(0, logger.ItemsDeleted);
+            Assert.False(finished.Single());
         }
 
         [Fact]
