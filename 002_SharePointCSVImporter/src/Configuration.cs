@@ -170,9 +170,8 @@ namespace SharePointCSVImporter
                         fieldMappings = new List<FieldMapping>();
                     }
 
-                    // Stale mappings are pruned only when there are at least two CSV columns; with
-                    // one column, old mappings for missing columns survive.
-                    if (fieldMappings.Any() && this.csvColumns != null && this.csvColumns.Count > 1)
+                    // Mappings for columns the CSV file no longer has are pruned.
+                    if (fieldMappings.Any() && this.csvColumns != null && this.csvColumns.Count > 0)
                     {
                         
                         List<FieldMapping> removeings = new List<FieldMapping>();

@@ -95,7 +95,7 @@ namespace SharePointCSVImporter.Tests
                 FieldMappings = new List<FieldMapping> { new FieldMapping { CsvColumnName = "B", Index = 1 } }
             };
             oneColumn.BuildFieldMappings();
-            Assert.Equal(new[] { "A:0", "B:1" }, oneColumn.FieldMappings.Select(m => m.CsvColumnName + ":" + m.Index));
+            Assert.Equal(new[] { "A:0" }, oneColumn.FieldMappings.Select(m => m.CsvColumnName + ":" + m.Index));
         }
 
         [Fact]
