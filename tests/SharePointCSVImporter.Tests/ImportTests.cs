@@ -235,7 +235,7 @@ namespace SharePointCSVImporter.Tests
             Assert.Equal(2, logger.FieldErrors.Single().LineNumber);
             var report = Logger.Logger.GetErrorLogText(logger);
             Assert.Contains("1 Errors occurred out of 2 line items", report);
-            Assert.Contains("<Field Name=\"Age\">abc</Field>", report);
+            Assert.Contains("<Field Name=\"\"Age\"\">abc</Field>", report);
         }
     }
 }

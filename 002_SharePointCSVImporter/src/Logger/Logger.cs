@@ -96,7 +96,7 @@ namespace SharePointCSVImporter.Logger
 
         /// <summary>
         /// Builds a CSV-style report: a header with the counts, a column row, then one
-        /// "line,message,data" row per logged error.
+        /// line,"message","data" row per logged error, quotes inside a field doubled.
         /// </summary>
         public static string GetErrorLogText(Logger logger)
         {
@@ -118,7 +118,7 @@ namespace SharePointCSVImporter.Logger
                     {
                         foreach (FieldErrorLog errMsg in logger.FieldErrors)
                         {
-                            log.AppendLine(errMsg.LineNumber + "," + errMsg.ErrorMessage +  "," + errMsg.CsvLineData);
+                            log.AppendLine(errMsg.LineNumber + ",\"" + errMsg.ErrorMessage.Replace("\"", "\"\"") + "\",\"" + (errMsg.CsvLineData ?? "").Replace("\"", "\"\"") + "\"");
                         }
                     }
                 }
