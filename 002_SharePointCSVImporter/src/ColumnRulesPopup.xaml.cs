@@ -13,6 +13,7 @@ namespace SharePointCSVImporter
     {
         private List<FieldMapping> _currentMappings;
         private FieldMapping _mapping;
+        private FieldTransformation _savedTransformation;
 
         public ColumnRulesPopup(ref FieldMapping mapping, List<FieldMapping> currentMappings)
         {
@@ -26,7 +27,12 @@ namespace SharePointCSVImporter
             }
 
             // This dereferences _mapping even when the mapping argument was null, so callers must
-            // pass a mapping.
+            // pass a mapping. The editors change the transformation in place, so Cancel puts back
+            // a copy of it as it was.
+            if (_mapping.Transformation != null)
+            {
+                _savedTransformation = new FieldTransformation { TransformationType = _mapping.Transformation.TransformationType, TransformRule = _mapping.Transformation.TransformRule, TransformValue = _mapping.Transformation.TransformValue };
+            }
             if (_mapping.Transformation == null)
             {
                 _mapping.Transformation = new FieldTransformation();
@@ -45,9 +51,8 @@ namespace SharePointCSVImporter
 
         private void CancelButton_Click(object sender, RoutedEventArgs e)
         {
-            // Cancel discards the whole transformation on the shared mapping, not just edits made
-            // in this dialog.
-            _mapping.Transformation = null;
+            // Cancel puts back the transformation the mapping had when the dialog opened, or none.
+            _mapping.Transformation = _savedTransformation;
             this.DialogResult = false;
         }
 

@@ -205,7 +205,11 @@ namespace SharePointCSVImporter
             string url = storedConfig.TargetWebUrl;
             if (!String.IsNullOrEmpty(url))
             {
-                // Always builds a new updater for the typed url; the old one is not disposed here.
+                // Always builds a new updater for the typed url; the old one is disposed first.
+                if (updater != null)
+                {
+                    updater.Dispose();
+                }
                 updater = new ListItemUpdater(url, true);
                 updater.GetLists(this.ReceiveWebLists);
 
@@ -225,6 +229,12 @@ namespace SharePointCSVImporter
                 // The imported configuration may name another site or list, so its lists and
                 // fields are fetched again before it is rebound.
                 this.StoredConfig = configuration;
+                // The old updater may be for another web url, so a new one is made for these.
+                if (updater != null)
+                {
+                    updater.Dispose();
+                    updater = null;
+                }
                 // Go get lists and fields if there are some to be had
                 GetListsAndFieldsIfNeeded();
                 this.DataContext = StoredConfig;

@@ -32,15 +32,15 @@ namespace SharePointCSVImporter {
             Dispatcher.BeginInvoke(() => {
                                               // UpdateProgress itself queues another BeginInvoke,
                                               // so the text and bar update lands after this
-                                              // callback finishes, which can be after the panel
-                                              // has already been collapsed.
+                                              // callback finishes.
                                               UpdateProgress(message, 100);
-                                              // Sleep runs inside the dispatcher callback, so the
-                                              // UI thread is blocked for two seconds and the final
-                                              // 100% message stays on screen before the panel is
-                                              // collapsed.
-                                              System.Threading.Thread.Sleep(2000);
-                                              ProgressPanel.Visibility = Visibility.Collapsed;
+                                              // The wait runs off the UI thread, so the final 100%
+                                              // message is drawn and stays on screen for two
+                                              // seconds; the collapse is queued after it.
+                                              System.Threading.Tasks.Task.Factory.StartNew(() => {
+                                                  System.Threading.Thread.Sleep(2000);
+                                                  Dispatcher.BeginInvoke(() => ProgressPanel.Visibility = Visibility.Collapsed);
+                                              });
                                           });
         }
 
@@ -63,13 +63,15 @@ namespace SharePointCSVImporter {
                                                    " updates were NOT successful.";
                                                // The error report text is kept only when the logger
                                                // has errors; the download button appears only if
-                                               // that text is non-empty, so a clean run never shows
-                                               // it.
+                                               // that text is non-empty, and a clean run hides it
+                                               // again.
                                                errorLogText = Logger.Logger.GetErrorLogText(logger);
                                                if (!String.IsNullOrEmpty(errorLogText)) {
                                                    DownloadErrorReportButton.Visibility = Visibility.Visible;
                                                }
                                            } else {
+                                               errorLogText = null;
+                                               DownloadErrorReportButton.Visibility = Visibility.Collapsed;
                                                dialogString =
                                                    "Process Completed, " + logger.SuccessCount +
                                                    " items successfully imported from " + logger.LogCount +
@@ -83,8 +85,8 @@ namespace SharePointCSVImporter {
 
         private void ConfigureButton_Click (object sender, RoutedEventArgs e) {
             if (dataFile != null) {
-                // The popup is built once from the header of the first selected file and then
-                // reused, so choosing a different file later keeps the old column list.
+                // The popup is built from the header of the selected file and then reused until
+                // another file is selected.
                 if (config == null) {
                     List<string> header = CSVParser.CSVParser.CSVParseFirstLine(dataFile.OpenRead());
                     config = new FieldConfigurationPopup(header);
@@ -155,15 +157,17 @@ namespace SharePointCSVImporter {
             fileDialog.Filter = "Text File (*.txt)|*.txt|CSV File (*.csv)|*.csv";
             var result = fileDialog.ShowDialog();
             // OpenFileDialog returns null or false when the user cancels, and both paths fall
-            // through to reset the file text.
+            // through to clear the file and its text.
             if (result != null) {
                 if (result.HasValue && result.Value) {
                     dataFile = fileDialog.File;
+                    config = null;
                     FileText.Text = dataFile.Name;
                     ConfigureButton.IsEnabled = true;
                     return;
                 }
             }
+            dataFile = null;
             FileText.Text = "No file selected...";
         }
 
