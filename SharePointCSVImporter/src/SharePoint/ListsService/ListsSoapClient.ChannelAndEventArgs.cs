@@ -5,100 +5,100 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
     public partial class ListsSoapClient : System.ServiceModel.ClientBase<SharePointCSVImporter.SharePoint.ListsService.ListsSoap>, SharePointCSVImporter.SharePoint.ListsService.ListsSoap {
         
         private void OnGetListContentTypesCompleted(object state) {
-            if ((this.dq != null)) {
+            if ((this.getListContentTypesCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dq(this, new GetListContentTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getListContentTypesCompleted(this, new GetListContentTypesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
         private void OnGetListItemChangesCompleted(object state) {
-            if ((this.dr != null)) {
+            if ((this.getListItemChangesCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dr(this, new GetListItemChangesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getListItemChangesCompleted(this, new GetListItemChangesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
         private void OnGetListItemChangesSinceTokenCompleted(object state) {
-            if ((this.ds != null)) {
+            if ((this.getListItemChangesSinceTokenCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ds(this, new GetListItemChangesSinceTokenCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getListItemChangesSinceTokenCompleted(this, new GetListItemChangesSinceTokenCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
         private void OnGetListItemChangesWithKnowledgeCompleted(object state) {
-            if ((this.dt != null)) {
+            if ((this.getListItemChangesWithKnowledgeCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dt(this, new GetListItemChangesWithKnowledgeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getListItemChangesWithKnowledgeCompleted(this, new GetListItemChangesWithKnowledgeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
         private void OnGetListItemsCompleted(object state) {
-            if ((this.du != null)) {
+            if ((this.getListItemsCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.du(this, new GetListItemsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getListItemsCompleted(this, new GetListItemsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         private void OnGetVersionCollectionCompleted(object state) {
-            if ((this.dv != null)) {
+            if ((this.getVersionCollectionCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dv(this, new GetVersionCollectionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getVersionCollectionCompleted(this, new GetVersionCollectionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         private void OnOpenCompleted(object state) {
-            if ((this.dw != null)) {
+            if ((this.openCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dw(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.openCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
         private void OnUndoCheckOutCompleted(object state) {
-            if ((this.dx != null)) {
+            if ((this.undoCheckOutCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dx(this, new UndoCheckOutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.undoCheckOutCompleted(this, new UndoCheckOutCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         private void OnUpdateContentTypeCompleted(object state) {
-            if ((this.dy != null)) {
+            if ((this.updateContentTypeCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dy(this, new UpdateContentTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateContentTypeCompleted(this, new UpdateContentTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         private void OnUpdateContentTypesXmlDocumentCompleted(object state) {
-            if ((this.dz != null)) {
+            if ((this.updateContentTypesXmlDocumentCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.dz(this, new UpdateContentTypesXmlDocumentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateContentTypesXmlDocumentCompleted(this, new UpdateContentTypesXmlDocumentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         private void OnUpdateContentTypeXmlDocumentCompleted(object state) {
-            if ((this.ea != null)) {
+            if ((this.updateContentTypeXmlDocumentCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ea(this, new UpdateContentTypeXmlDocumentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateContentTypeXmlDocumentCompleted(this, new UpdateContentTypeXmlDocumentCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         private void OnUpdateListCompleted(object state) {
-            if ((this.eb != null)) {
+            if ((this.updateListCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.eb(this, new UpdateListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateListCompleted(this, new UpdateListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         private void OnUpdateListItemsCompleted(object state) {
-            if ((this.ec != null)) {
+            if ((this.updateListItemsCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ec(this, new UpdateListItemsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateListItemsCompleted(this, new UpdateListItemsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         private void OnUpdateListItemsWithKnowledgeCompleted(object state) {
-            if ((this.ed != null)) {
+            if ((this.updateListItemsWithKnowledgeCompleted != null)) {
                 System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<SharePoint.ListsService.ListsSoap>.InvokeAsyncCompletedEventArgs)(state));
-                this.ed(this, new UpdateListItemsWithKnowledgeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.updateListItemsWithKnowledgeCompleted(this, new UpdateListItemsWithKnowledgeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -2,49 +2,49 @@ using System;
 namespace SharePointCSVImporter.SharePoint.ListsService {
     public partial class ListsSoapClient : System.ServiceModel.ClientBase<SharePointCSVImporter.SharePoint.ListsService.ListsSoap>, SharePointCSVImporter.SharePoint.ListsService.ListsSoap {
         
-        private System.EventHandler<DeleteContentTypeXmlDocumentCompletedEventArgs> dh;
+        private System.EventHandler<DeleteContentTypeXmlDocumentCompletedEventArgs> deleteContentTypeXmlDocumentCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> di;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> deleteListCompleted;
         
-        private System.EventHandler<GetAttachmentCollectionCompletedEventArgs> dj;
+        private System.EventHandler<GetAttachmentCollectionCompletedEventArgs> getAttachmentCollectionCompleted;
         
-        private System.EventHandler<GetListAndViewCompletedEventArgs> dk;
+        private System.EventHandler<GetListAndViewCompletedEventArgs> getListAndViewCompleted;
         
-        private System.EventHandler<GetListCollectionCompletedEventArgs> dl;
+        private System.EventHandler<GetListCollectionCompletedEventArgs> getListCollectionCompleted;
         
-        private System.EventHandler<GetListCompletedEventArgs> dm;
+        private System.EventHandler<GetListCompletedEventArgs> getListCompleted;
         
-        private System.EventHandler<GetListContentTypeCompletedEventArgs> dn;
+        private System.EventHandler<GetListContentTypeCompletedEventArgs> getListContentTypeCompleted;
         
-        private System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> dp;
+        private System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> getListContentTypesAndPropertiesCompleted;
         
-        private System.EventHandler<GetListContentTypesCompletedEventArgs> dq;
+        private System.EventHandler<GetListContentTypesCompletedEventArgs> getListContentTypesCompleted;
         
-        private System.EventHandler<GetListItemChangesCompletedEventArgs> dr;
+        private System.EventHandler<GetListItemChangesCompletedEventArgs> getListItemChangesCompleted;
         
-        private System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs> ds;
+        private System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs> getListItemChangesSinceTokenCompleted;
         
-        private System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs> dt;
+        private System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs> getListItemChangesWithKnowledgeCompleted;
         
-        private System.EventHandler<GetListItemsCompletedEventArgs> du;
+        private System.EventHandler<GetListItemsCompletedEventArgs> getListItemsCompleted;
         
-        private System.EventHandler<GetVersionCollectionCompletedEventArgs> dv;
+        private System.EventHandler<GetVersionCollectionCompletedEventArgs> getVersionCollectionCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> dw;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> openCompleted;
         
-        private System.EventHandler<UndoCheckOutCompletedEventArgs> dx;
+        private System.EventHandler<UndoCheckOutCompletedEventArgs> undoCheckOutCompleted;
         
-        private System.EventHandler<UpdateContentTypeCompletedEventArgs> dy;
+        private System.EventHandler<UpdateContentTypeCompletedEventArgs> updateContentTypeCompleted;
         
-        private System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs> dz;
+        private System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs> updateContentTypesXmlDocumentCompleted;
         
-        private System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs> ea;
+        private System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs> updateContentTypeXmlDocumentCompleted;
         
-        private System.EventHandler<UpdateListCompletedEventArgs> eb;
+        private System.EventHandler<UpdateListCompletedEventArgs> updateListCompleted;
         
-        private System.EventHandler<UpdateListItemsCompletedEventArgs> ec;
+        private System.EventHandler<UpdateListItemsCompletedEventArgs> updateListItemsCompleted;
         
-        private System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs> ed;
+        private System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs> updateListItemsWithKnowledgeCompleted;
         
         /// <summary>
         /// Occurs when the DeleteContentTypeXmlDocument operation completes.
@@ -56,26 +56,26 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
             add {
                 // Snapshot of the current list. It is null when nothing is subscribed, and
                 // Delegate.Combine then returns value itself.
-                System.EventHandler<DeleteContentTypeXmlDocumentCompletedEventArgs> inst = this.dh;
+                System.EventHandler<DeleteContentTypeXmlDocumentCompletedEventArgs> inst = this.deleteContentTypeXmlDocumentCompleted;
                 System.EventHandler<DeleteContentTypeXmlDocumentCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     // Combining a handler that is already in the list adds it again, so it runs
                     // once per subscription. A null value leaves the list as it was.
                     System.EventHandler<DeleteContentTypeXmlDocumentCompletedEventArgs> newInst = ((System.EventHandler<DeleteContentTypeXmlDocumentCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
-                    // CompareExchange writes newInst only if dh still equals newHandler, and it
-                    // returns whatever dh held. If another thread changed the list in between, the
+                    // CompareExchange writes newInst only if deleteContentTypeXmlDocumentCompleted still equals newHandler, and it
+                    // returns whatever deleteContentTypeXmlDocumentCompleted held. If another thread changed the list in between, the
                     // returned value differs and the loop retries from that newer list, so neither
                     // change is lost.
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dh, newInst, newHandler);
+                        ref this.deleteContentTypeXmlDocumentCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             // This mirrors the add accessor: the same compare-and-retry loop, with Delegate.Remove
             // in place of Combine.
             remove {
-                System.EventHandler<DeleteContentTypeXmlDocumentCompletedEventArgs> inst = this.dh;
+                System.EventHandler<DeleteContentTypeXmlDocumentCompletedEventArgs> inst = this.deleteContentTypeXmlDocumentCompleted;
                 System.EventHandler<DeleteContentTypeXmlDocumentCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
@@ -87,7 +87,7 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
                     // A plain assignment here would let a concurrent add or remove overwrite this
                     // one and lose a subscription without notice.
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dh, newInst, newHandler);
+                        ref this.deleteContentTypeXmlDocumentCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -100,9 +100,9 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
             // DeleteList returns no result, so handlers get plain AsyncCompletedEventArgs, which
             // carries only Error, Cancelled and UserState.
             add {
-                // The list lives in di, apart from dw used by OpenCompleted, though both share
+                // The list lives in deleteListCompleted, apart from openCompleted used by OpenCompleted, though both share
                 // this handler type. Subscribing here never touches the OpenCompleted list.
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inst = this.di;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inst = this.deleteListCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
@@ -110,20 +110,20 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
                     // The same publish-if-unchanged step as above. On a lost race it retries
                     // against the value that won.
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.di, newInst, newHandler);
+                        ref this.deleteListCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inst = this.di;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inst = this.deleteListCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
-                    // Removing from an empty list leaves di null, and the loop exits after one
+                    // Removing from an empty list leaves deleteListCompleted null, and the loop exits after one
                     // pass.
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newInst = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.di, newInst, newHandler);
+                        ref this.deleteListCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -134,29 +134,29 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// </summary>
         public event System.EventHandler<GetAttachmentCollectionCompletedEventArgs> GetAttachmentCollectionCompleted {
             // The same lock-free pattern as DeleteContentTypeXmlDocumentCompleted, kept in its own
-            // field dj, so handlers here run only for GetAttachmentCollection.
+            // field getAttachmentCollectionCompleted, so handlers here run only for GetAttachmentCollection.
             add {
-                System.EventHandler<GetAttachmentCollectionCompletedEventArgs> inst = this.dj;
+                System.EventHandler<GetAttachmentCollectionCompletedEventArgs> inst = this.getAttachmentCollectionCompleted;
                 System.EventHandler<GetAttachmentCollectionCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetAttachmentCollectionCompletedEventArgs> newInst = ((System.EventHandler<GetAttachmentCollectionCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
-                    // A retry happens only when another thread changed dj between the read and
+                    // A retry happens only when another thread changed getAttachmentCollectionCompleted between the read and
                     // this exchange.
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dj, newInst, newHandler);
+                        ref this.getAttachmentCollectionCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<GetAttachmentCollectionCompletedEventArgs> inst = this.dj;
+                System.EventHandler<GetAttachmentCollectionCompletedEventArgs> inst = this.getAttachmentCollectionCompleted;
                 System.EventHandler<GetAttachmentCollectionCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
-                    // A handler that is not in the list leaves dj unchanged.
+                    // A handler that is not in the list leaves getAttachmentCollectionCompleted unchanged.
                     System.EventHandler<GetAttachmentCollectionCompletedEventArgs> newInst = ((System.EventHandler<GetAttachmentCollectionCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dj, newInst, newHandler);
+                        ref this.getAttachmentCollectionCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -166,10 +166,10 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetListAndView operation completes.
         /// </summary>
         public event System.EventHandler<GetListAndViewCompletedEventArgs> GetListAndViewCompleted {
-            // The same pattern, on dk. Subscribing twice means two calls per completion until two
+            // The same pattern, on getListAndViewCompleted. Subscribing twice means two calls per completion until two
             // removals.
             add {
-                System.EventHandler<GetListAndViewCompletedEventArgs> inst = this.dk;
+                System.EventHandler<GetListAndViewCompletedEventArgs> inst = this.getListAndViewCompleted;
                 System.EventHandler<GetListAndViewCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
@@ -177,18 +177,18 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
                     // Each attempt works on the latest value returned by the exchange, never on a
                     // stale copy.
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dk, newInst, newHandler);
+                        ref this.getListAndViewCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<GetListAndViewCompletedEventArgs> inst = this.dk;
+                System.EventHandler<GetListAndViewCompletedEventArgs> inst = this.getListAndViewCompleted;
                 System.EventHandler<GetListAndViewCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListAndViewCompletedEventArgs> newInst = ((System.EventHandler<GetListAndViewCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dk, newInst, newHandler);
+                        ref this.getListAndViewCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -198,9 +198,9 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetListCollection operation completes.
         /// </summary>
         public event System.EventHandler<GetListCollectionCompletedEventArgs> GetListCollectionCompleted {
-            // The same pattern, on dl.
+            // The same pattern, on getListCollectionCompleted.
             add {
-                System.EventHandler<GetListCollectionCompletedEventArgs> inst = this.dl;
+                System.EventHandler<GetListCollectionCompletedEventArgs> inst = this.getListCollectionCompleted;
                 System.EventHandler<GetListCollectionCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
@@ -208,18 +208,18 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
                     // Concurrent subscribers to this event each get in; the loop repeats until its
                     // own combined list is the one stored.
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dl, newInst, newHandler);
+                        ref this.getListCollectionCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<GetListCollectionCompletedEventArgs> inst = this.dl;
+                System.EventHandler<GetListCollectionCompletedEventArgs> inst = this.getListCollectionCompleted;
                 System.EventHandler<GetListCollectionCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListCollectionCompletedEventArgs> newInst = ((System.EventHandler<GetListCollectionCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dl, newInst, newHandler);
+                        ref this.getListCollectionCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -229,10 +229,10 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetList operation completes.
         /// </summary>
         public event System.EventHandler<GetListCompletedEventArgs> GetListCompleted {
-            // The same pattern, on dm, separate from the dl list used by
+            // The same pattern, on getListCompleted, separate from the getListCollectionCompleted list used by
             // GetListCollectionCompleted.
             add {
-                System.EventHandler<GetListCompletedEventArgs> inst = this.dm;
+                System.EventHandler<GetListCompletedEventArgs> inst = this.getListCompleted;
                 System.EventHandler<GetListCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
@@ -240,18 +240,18 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
                     // The exchange succeeds only against the exact snapshot this pass combined
                     // with.
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dm, newInst, newHandler);
+                        ref this.getListCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<GetListCompletedEventArgs> inst = this.dm;
+                System.EventHandler<GetListCompletedEventArgs> inst = this.getListCompleted;
                 System.EventHandler<GetListCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListCompletedEventArgs> newInst = ((System.EventHandler<GetListCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dm, newInst, newHandler);
+                        ref this.getListCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -261,20 +261,20 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetListContentType operation completes.
         /// </summary>
         public event System.EventHandler<GetListContentTypeCompletedEventArgs> GetListContentTypeCompleted {
-            // The same pattern, on dn.
+            // The same pattern, on getListContentTypeCompleted.
             add {
-                System.EventHandler<GetListContentTypeCompletedEventArgs> inst = this.dn;
+                System.EventHandler<GetListContentTypeCompletedEventArgs> inst = this.getListContentTypeCompleted;
                 System.EventHandler<GetListContentTypeCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListContentTypeCompletedEventArgs> newInst = ((System.EventHandler<GetListContentTypeCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dn, newInst, newHandler);
+                        ref this.getListContentTypeCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<GetListContentTypeCompletedEventArgs> inst = this.dn;
+                System.EventHandler<GetListContentTypeCompletedEventArgs> inst = this.getListContentTypeCompleted;
                 System.EventHandler<GetListContentTypeCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
@@ -282,7 +282,7 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
                     // method and object removes an earlier subscription.
                     System.EventHandler<GetListContentTypeCompletedEventArgs> newInst = ((System.EventHandler<GetListContentTypeCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dn, newInst, newHandler);
+                        ref this.getListContentTypeCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -292,27 +292,27 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetListContentTypesAndProperties operation completes.
         /// </summary>
         public event System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> GetListContentTypesAndPropertiesCompleted {
-            // The same pattern, on dp, a list distinct from dq used by
+            // The same pattern, on getListContentTypesAndPropertiesCompleted, a list distinct from getListContentTypesCompleted used by
             // GetListContentTypesCompleted.
             add {
-                System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> inst = this.dp;
+                System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> inst = this.getListContentTypesAndPropertiesCompleted;
                 System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> newInst = ((System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dp, newInst, newHandler);
+                        ref this.getListContentTypesAndPropertiesCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> inst = this.dp;
+                System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> inst = this.getListContentTypesAndPropertiesCompleted;
                 System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> newInst = ((System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dp, newInst, newHandler);
+                        ref this.getListContentTypesAndPropertiesCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -322,26 +322,26 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetListContentTypes operation completes.
         /// </summary>
         public event System.EventHandler<GetListContentTypesCompletedEventArgs> GetListContentTypesCompleted {
-            // The same pattern, on dq.
+            // The same pattern, on getListContentTypesCompleted.
             add {
-                System.EventHandler<GetListContentTypesCompletedEventArgs> inst = this.dq;
+                System.EventHandler<GetListContentTypesCompletedEventArgs> inst = this.getListContentTypesCompleted;
                 System.EventHandler<GetListContentTypesCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListContentTypesCompletedEventArgs> newInst = ((System.EventHandler<GetListContentTypesCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dq, newInst, newHandler);
+                        ref this.getListContentTypesCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<GetListContentTypesCompletedEventArgs> inst = this.dq;
+                System.EventHandler<GetListContentTypesCompletedEventArgs> inst = this.getListContentTypesCompleted;
                 System.EventHandler<GetListContentTypesCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListContentTypesCompletedEventArgs> newInst = ((System.EventHandler<GetListContentTypesCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dq, newInst, newHandler);
+                        ref this.getListContentTypesCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -351,27 +351,27 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetListItemChanges operation completes.
         /// </summary>
         public event System.EventHandler<GetListItemChangesCompletedEventArgs> GetListItemChangesCompleted {
-            // The same pattern, on dr. Its list is apart from ds and dt used by the other
+            // The same pattern, on getListItemChangesCompleted. Its list is apart from getListItemChangesSinceTokenCompleted and getListItemChangesWithKnowledgeCompleted used by the other
             // item-change events.
             add {
-                System.EventHandler<GetListItemChangesCompletedEventArgs> inst = this.dr;
+                System.EventHandler<GetListItemChangesCompletedEventArgs> inst = this.getListItemChangesCompleted;
                 System.EventHandler<GetListItemChangesCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListItemChangesCompletedEventArgs> newInst = ((System.EventHandler<GetListItemChangesCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dr, newInst, newHandler);
+                        ref this.getListItemChangesCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<GetListItemChangesCompletedEventArgs> inst = this.dr;
+                System.EventHandler<GetListItemChangesCompletedEventArgs> inst = this.getListItemChangesCompleted;
                 System.EventHandler<GetListItemChangesCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListItemChangesCompletedEventArgs> newInst = ((System.EventHandler<GetListItemChangesCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dr, newInst, newHandler);
+                        ref this.getListItemChangesCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -381,26 +381,26 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetListItemChangesSinceToken operation completes.
         /// </summary>
         public event System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs> GetListItemChangesSinceTokenCompleted {
-            // The same pattern, on ds.
+            // The same pattern, on getListItemChangesSinceTokenCompleted.
             add {
-                System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs> inst = this.ds;
+                System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs> inst = this.getListItemChangesSinceTokenCompleted;
                 System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs> newInst = ((System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.ds, newInst, newHandler);
+                        ref this.getListItemChangesSinceTokenCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs> inst = this.ds;
+                System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs> inst = this.getListItemChangesSinceTokenCompleted;
                 System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs> newInst = ((System.EventHandler<GetListItemChangesSinceTokenCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.ds, newInst, newHandler);
+                        ref this.getListItemChangesSinceTokenCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -410,26 +410,26 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetListItemChangesWithKnowledge operation completes.
         /// </summary>
         public event System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs> GetListItemChangesWithKnowledgeCompleted {
-            // The same pattern, on dt.
+            // The same pattern, on getListItemChangesWithKnowledgeCompleted.
             add {
-                System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs> inst = this.dt;
+                System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs> inst = this.getListItemChangesWithKnowledgeCompleted;
                 System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs> newInst = ((System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dt, newInst, newHandler);
+                        ref this.getListItemChangesWithKnowledgeCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs> inst = this.dt;
+                System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs> inst = this.getListItemChangesWithKnowledgeCompleted;
                 System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs> newInst = ((System.EventHandler<GetListItemChangesWithKnowledgeCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dt, newInst, newHandler);
+                        ref this.getListItemChangesWithKnowledgeCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -439,9 +439,9 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetListItems operation completes.
         /// </summary>
         public event System.EventHandler<GetListItemsCompletedEventArgs> GetListItemsCompleted {
-            // The same pattern, on du.
+            // The same pattern, on getListItemsCompleted.
             add {
-                System.EventHandler<GetListItemsCompletedEventArgs> inst = this.du;
+                System.EventHandler<GetListItemsCompletedEventArgs> inst = this.getListItemsCompleted;
                 System.EventHandler<GetListItemsCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
@@ -449,18 +449,18 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
                     // If this exchange loses a race, it loops again rather than dropping the new
                     // handler.
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.du, newInst, newHandler);
+                        ref this.getListItemsCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<GetListItemsCompletedEventArgs> inst = this.du;
+                System.EventHandler<GetListItemsCompletedEventArgs> inst = this.getListItemsCompleted;
                 System.EventHandler<GetListItemsCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetListItemsCompletedEventArgs> newInst = ((System.EventHandler<GetListItemsCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.du, newInst, newHandler);
+                        ref this.getListItemsCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -470,26 +470,26 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetVersionCollection operation completes.
         /// </summary>
         public event System.EventHandler<GetVersionCollectionCompletedEventArgs> GetVersionCollectionCompleted {
-            // The same pattern, on dv.
+            // The same pattern, on getVersionCollectionCompleted.
             add {
-                System.EventHandler<GetVersionCollectionCompletedEventArgs> inst = this.dv;
+                System.EventHandler<GetVersionCollectionCompletedEventArgs> inst = this.getVersionCollectionCompleted;
                 System.EventHandler<GetVersionCollectionCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetVersionCollectionCompletedEventArgs> newInst = ((System.EventHandler<GetVersionCollectionCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dv, newInst, newHandler);
+                        ref this.getVersionCollectionCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<GetVersionCollectionCompletedEventArgs> inst = this.dv;
+                System.EventHandler<GetVersionCollectionCompletedEventArgs> inst = this.getVersionCollectionCompleted;
                 System.EventHandler<GetVersionCollectionCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetVersionCollectionCompletedEventArgs> newInst = ((System.EventHandler<GetVersionCollectionCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dv, newInst, newHandler);
+                        ref this.getVersionCollectionCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -502,25 +502,25 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
             // Open also reports with plain AsyncCompletedEventArgs, so there is no result to read;
             // Error is what says whether it failed.
             add {
-                // The list is kept in dw, not shared with DeleteListCompleted.
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inst = this.dw;
+                // The list is kept in openCompleted, not shared with DeleteListCompleted.
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inst = this.openCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newInst = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dw, newInst, newHandler);
+                        ref this.openCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inst = this.dw;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inst = this.openCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newInst = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dw, newInst, newHandler);
+                        ref this.openCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -530,26 +530,26 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the UndoCheckOut operation completes.
         /// </summary>
         public event System.EventHandler<UndoCheckOutCompletedEventArgs> UndoCheckOutCompleted {
-            // The same pattern, on dx.
+            // The same pattern, on undoCheckOutCompleted.
             add {
-                System.EventHandler<UndoCheckOutCompletedEventArgs> inst = this.dx;
+                System.EventHandler<UndoCheckOutCompletedEventArgs> inst = this.undoCheckOutCompleted;
                 System.EventHandler<UndoCheckOutCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<UndoCheckOutCompletedEventArgs> newInst = ((System.EventHandler<UndoCheckOutCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dx, newInst, newHandler);
+                        ref this.undoCheckOutCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<UndoCheckOutCompletedEventArgs> inst = this.dx;
+                System.EventHandler<UndoCheckOutCompletedEventArgs> inst = this.undoCheckOutCompleted;
                 System.EventHandler<UndoCheckOutCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<UndoCheckOutCompletedEventArgs> newInst = ((System.EventHandler<UndoCheckOutCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dx, newInst, newHandler);
+                        ref this.undoCheckOutCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -559,27 +559,27 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the UpdateContentType operation completes.
         /// </summary>
         public event System.EventHandler<UpdateContentTypeCompletedEventArgs> UpdateContentTypeCompleted {
-            // The same pattern, on dy, separate from the dz and ea lists of the XML-document
+            // The same pattern, on updateContentTypeCompleted, separate from the updateContentTypesXmlDocumentCompleted and updateContentTypeXmlDocumentCompleted lists of the XML-document
             // update events.
             add {
-                System.EventHandler<UpdateContentTypeCompletedEventArgs> inst = this.dy;
+                System.EventHandler<UpdateContentTypeCompletedEventArgs> inst = this.updateContentTypeCompleted;
                 System.EventHandler<UpdateContentTypeCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<UpdateContentTypeCompletedEventArgs> newInst = ((System.EventHandler<UpdateContentTypeCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dy, newInst, newHandler);
+                        ref this.updateContentTypeCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<UpdateContentTypeCompletedEventArgs> inst = this.dy;
+                System.EventHandler<UpdateContentTypeCompletedEventArgs> inst = this.updateContentTypeCompleted;
                 System.EventHandler<UpdateContentTypeCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<UpdateContentTypeCompletedEventArgs> newInst = ((System.EventHandler<UpdateContentTypeCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dy, newInst, newHandler);
+                        ref this.updateContentTypeCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -589,26 +589,26 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the UpdateContentTypesXmlDocument operation completes.
         /// </summary>
         public event System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs> UpdateContentTypesXmlDocumentCompleted {
-            // The same pattern, on dz.
+            // The same pattern, on updateContentTypesXmlDocumentCompleted.
             add {
-                System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs> inst = this.dz;
+                System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs> inst = this.updateContentTypesXmlDocumentCompleted;
                 System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs> newInst = ((System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dz, newInst, newHandler);
+                        ref this.updateContentTypesXmlDocumentCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs> inst = this.dz;
+                System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs> inst = this.updateContentTypesXmlDocumentCompleted;
                 System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs> newInst = ((System.EventHandler<UpdateContentTypesXmlDocumentCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.dz, newInst, newHandler);
+                        ref this.updateContentTypesXmlDocumentCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -618,26 +618,26 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the UpdateContentTypeXmlDocument operation completes.
         /// </summary>
         public event System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs> UpdateContentTypeXmlDocumentCompleted {
-            // The same pattern, on ea.
+            // The same pattern, on updateContentTypeXmlDocumentCompleted.
             add {
-                System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs> inst = this.ea;
+                System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs> inst = this.updateContentTypeXmlDocumentCompleted;
                 System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs> newInst = ((System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.ea, newInst, newHandler);
+                        ref this.updateContentTypeXmlDocumentCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs> inst = this.ea;
+                System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs> inst = this.updateContentTypeXmlDocumentCompleted;
                 System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs> newInst = ((System.EventHandler<UpdateContentTypeXmlDocumentCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.ea, newInst, newHandler);
+                        ref this.updateContentTypeXmlDocumentCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -647,26 +647,26 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the UpdateList operation completes.
         /// </summary>
         public event System.EventHandler<UpdateListCompletedEventArgs> UpdateListCompleted {
-            // The same pattern, on eb, not shared with ec used by UpdateListItemsCompleted.
+            // The same pattern, on updateListCompleted, not shared with updateListItemsCompleted used by UpdateListItemsCompleted.
             add {
-                System.EventHandler<UpdateListCompletedEventArgs> inst = this.eb;
+                System.EventHandler<UpdateListCompletedEventArgs> inst = this.updateListCompleted;
                 System.EventHandler<UpdateListCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<UpdateListCompletedEventArgs> newInst = ((System.EventHandler<UpdateListCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.eb, newInst, newHandler);
+                        ref this.updateListCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<UpdateListCompletedEventArgs> inst = this.eb;
+                System.EventHandler<UpdateListCompletedEventArgs> inst = this.updateListCompleted;
                 System.EventHandler<UpdateListCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<UpdateListCompletedEventArgs> newInst = ((System.EventHandler<UpdateListCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.eb, newInst, newHandler);
+                        ref this.updateListCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -676,9 +676,9 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the UpdateListItems operation completes.
         /// </summary>
         public event System.EventHandler<UpdateListItemsCompletedEventArgs> UpdateListItemsCompleted {
-            // The same pattern, on ec.
+            // The same pattern, on updateListItemsCompleted.
             add {
-                System.EventHandler<UpdateListItemsCompletedEventArgs> inst = this.ec;
+                System.EventHandler<UpdateListItemsCompletedEventArgs> inst = this.updateListItemsCompleted;
                 System.EventHandler<UpdateListItemsCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
@@ -686,18 +686,18 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
                     // A thread that loses the race retries with the value another thread stored,
                     // so both subscriptions survive.
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.ec, newInst, newHandler);
+                        ref this.updateListItemsCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             remove {
-                System.EventHandler<UpdateListItemsCompletedEventArgs> inst = this.ec;
+                System.EventHandler<UpdateListItemsCompletedEventArgs> inst = this.updateListItemsCompleted;
                 System.EventHandler<UpdateListItemsCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<UpdateListItemsCompletedEventArgs> newInst = ((System.EventHandler<UpdateListItemsCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.ec, newInst, newHandler);
+                        ref this.updateListItemsCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
@@ -707,28 +707,28 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the UpdateListItemsWithKnowledge operation completes.
         /// </summary>
         public event System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs> UpdateListItemsWithKnowledgeCompleted {
-            // The same pattern, on ed.
+            // The same pattern, on updateListItemsWithKnowledgeCompleted.
             add {
-                System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs> inst = this.ed;
+                System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs> inst = this.updateListItemsWithKnowledgeCompleted;
                 System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs> newInst = ((System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.ed, newInst, newHandler);
+                        ref this.updateListItemsWithKnowledgeCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
             // The removal loop ends once the exchange stores the shortened list; an absent handler
             // ends it after one pass with nothing changed.
             remove {
-                System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs> inst = this.ed;
+                System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs> inst = this.updateListItemsWithKnowledgeCompleted;
                 System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs> newInst = ((System.EventHandler<UpdateListItemsWithKnowledgeCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
-                        ref this.ed, newInst, newHandler);
+                        ref this.updateListItemsWithKnowledgeCompleted, newInst, newHandler);
                 }
                 while ((inst != newHandler));
             }
