@@ -84,18 +84,16 @@ namespace CSVParser
             if ((mappings != null) && parsedData != null)
             {
                 mappedData = new Dictionary<int, List<MappedValue>>();
-                Dictionary<int, List<string>> parsedDataTemp = parsedData;
                 // This needs a row keyed 0.
-                var firstRow = parsedDataTemp[0];
+                var firstRow = parsedData[0];
                 // Only the first three columns are compared to decide whether row 0 is the header
                 // row; a file with fewer columns compares the ones it has.
                 if (firstRow.Take(3).SequenceEqual(mappings.Take(3).Select(m => m.CsvColumnName)))
                 {
-                    // parsedDataTemp is the same dictionary the caller passed in, so the header
-                    // row is removed from the caller's data as well.
-                    parsedDataTemp.Remove(0);
+                    // The header row is removed from the caller's data as well.
+                    parsedData.Remove(0);
                 }
-                foreach (var rows in parsedDataTemp)
+                foreach (var rows in parsedData)
                 {
                     var rowNum = rows.Key;
                     if (rowNum > -1) // we want only those rows that are greater than row with index -1
@@ -132,7 +130,6 @@ namespace CSVParser
             List<string> alParsedCSV = new List<string>();
 
             intLenInput = strInputString.Length;
-            sElemToAdd = sElemToAdd.Append("");
             int intParserState = 0;
 
             // Columns are input kinds: 0 is a quote, 1 a comma, 2 any other char, 3 end of line.
