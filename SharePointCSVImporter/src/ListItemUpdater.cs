@@ -236,7 +236,7 @@ namespace SharePointCSVImporter
                 }
                 else
                 {
-                    StartStep2();
+                    ReadTargetItemsIfOverwritingThenStartUpdates();
                 }
             }
         }
@@ -291,7 +291,7 @@ namespace SharePointCSVImporter
         {
             if (items != null)
             {
-                StartStep2();
+                ReadTargetItemsIfOverwritingThenStartUpdates();
             }
             else
             {
@@ -325,8 +325,8 @@ namespace SharePointCSVImporter
             var security = endPointUrl.StartsWith("https") ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None;
 
             var binding = new BasicHttpBinding(security);
-            // Int32.MaxValue, so large batch responses are not rejected.
-            binding.MaxReceivedMessageSize = 2147483647;
+            // So large batch responses are not rejected.
+            binding.MaxReceivedMessageSize = int.MaxValue;
             binding.CloseTimeout = TimeSpan.FromMinutes(5);
             binding.ReceiveTimeout = TimeSpan.FromMinutes(5);
             binding.OpenTimeout = TimeSpan.FromMinutes(10);
@@ -869,8 +869,8 @@ namespace SharePointCSVImporter
             existingItemCount = list.ItemCount;
             if (existingItemCount >= itemLimit)
             {
-                // A page holds 5000 items. For example, 12000 items need ceil(2.4) = 3 pages.
-                pageCount = (int)Math.Ceiling(existingItemCount / 5000.0);
+                // A page holds itemLimit items. For example, 12000 items need ceil(2.4) = 3 pages.
+                pageCount = (int)Math.Ceiling(existingItemCount / (double)itemLimit);
             }
             else
             {
@@ -977,7 +977,7 @@ namespace SharePointCSVImporter
             }
         }
 
-        private void StartStep2()
+        private void ReadTargetItemsIfOverwritingThenStartUpdates()
         {
             if (_overwrite)
             {
