@@ -31,7 +31,6 @@ namespace SharePointCSVImporter.Logger
                 }
                 return c;
             }
-            private set { }
         }
 
         public int ErrorCount
@@ -183,7 +182,7 @@ namespace SharePointCSVImporter.Logger
                      // A result ID is expected in the form "number,..." and only the part before
                      // the first comma is used; an ID with no comma is skipped and never reaches
                      // the error list.
-                     string currentID = xRes.Attribute("ID").Value.ToString();
+                     string currentID = xRes.Attribute("ID").Value;
                      int id;
                      if (!string.IsNullOrEmpty(currentID))
                      {
