@@ -84,11 +84,11 @@ namespace SharePointCSVImporter
             {
                 // The cast assumes the border holds an ExternalLookupReplace editor, which the
                 // selection handler guarantees when this type is chosen.
-                SharePointCSVImporter.RuleEditors.ExternalLookupReplace toEnd = (SharePointCSVImporter.RuleEditors.ExternalLookupReplace)RuleEditorControlBorder.Child;
-                if (toEnd != null)
+                SharePointCSVImporter.RuleEditors.ExternalLookupReplace editor = (SharePointCSVImporter.RuleEditors.ExternalLookupReplace)RuleEditorControlBorder.Child;
+                if (editor != null)
                 {
 
-                    this._mapping.Transformation = ExternalLookupVM.ExternalLookupTranformParser.GetTransformValue(toEnd.ExternalLookupVM);
+                    this._mapping.Transformation = ExternalLookupVM.ExternalLookupTranformParser.GetTransformValue(editor.ExternalLookupVM);
                 }
             }
 
