@@ -63,10 +63,11 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
                     // Combining a handler that is already in the list adds it again, so it runs
                     // once per subscription. A null value leaves the list as it was.
                     System.EventHandler<DeleteContentTypeXmlDocumentCompletedEventArgs> newInst = ((System.EventHandler<DeleteContentTypeXmlDocumentCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
-                    // CompareExchange writes newInst only if deleteContentTypeXmlDocumentCompleted still equals newHandler, and it
-                    // returns whatever deleteContentTypeXmlDocumentCompleted held. If another thread changed the list in between, the
-                    // returned value differs and the loop retries from that newer list, so neither
-                    // change is lost.
+                    // CompareExchange writes newInst only if deleteContentTypeXmlDocumentCompleted
+                    // still equals newHandler, and it returns whatever
+                    // deleteContentTypeXmlDocumentCompleted held. If another thread changed the
+                    // list in between, the returned value differs and the loop retries from that
+                    // newer list, so neither change is lost.
                     inst = System.Threading.Interlocked.CompareExchange(
                         ref this.deleteContentTypeXmlDocumentCompleted, newInst, newHandler);
                 }
@@ -100,8 +101,9 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
             // DeleteList returns no result, so handlers get plain AsyncCompletedEventArgs, which
             // carries only Error, Cancelled and UserState.
             add {
-                // The list lives in deleteListCompleted, apart from openCompleted used by OpenCompleted, though both share
-                // this handler type. Subscribing here never touches the OpenCompleted list.
+                // The list lives in deleteListCompleted, apart from openCompleted used by
+                // OpenCompleted, though both share this handler type. Subscribing here never
+                // touches the OpenCompleted list.
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> inst = this.deleteListCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newHandler;
                 do {
@@ -119,8 +121,8 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
-                    // Removing from an empty list leaves deleteListCompleted null, and the loop exits after one
-                    // pass.
+                    // Removing from an empty list leaves deleteListCompleted null, and the loop
+                    // exits after one pass.
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> newInst = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
                         ref this.deleteListCompleted, newInst, newHandler);
@@ -134,15 +136,16 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// </summary>
         public event System.EventHandler<GetAttachmentCollectionCompletedEventArgs> GetAttachmentCollectionCompleted {
             // The same lock-free pattern as DeleteContentTypeXmlDocumentCompleted, kept in its own
-            // field getAttachmentCollectionCompleted, so handlers here run only for GetAttachmentCollection.
+            // field getAttachmentCollectionCompleted, so handlers here run only for
+            // GetAttachmentCollection.
             add {
                 System.EventHandler<GetAttachmentCollectionCompletedEventArgs> inst = this.getAttachmentCollectionCompleted;
                 System.EventHandler<GetAttachmentCollectionCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
                     System.EventHandler<GetAttachmentCollectionCompletedEventArgs> newInst = ((System.EventHandler<GetAttachmentCollectionCompletedEventArgs>)(System.Delegate.Combine(newHandler, value)));
-                    // A retry happens only when another thread changed getAttachmentCollectionCompleted between the read and
-                    // this exchange.
+                    // A retry happens only when another thread changed
+                    // getAttachmentCollectionCompleted between the read and this exchange.
                     inst = System.Threading.Interlocked.CompareExchange(
                         ref this.getAttachmentCollectionCompleted, newInst, newHandler);
                 }
@@ -153,7 +156,8 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
                 System.EventHandler<GetAttachmentCollectionCompletedEventArgs> newHandler;
                 do {
                     newHandler = inst;
-                    // A handler that is not in the list leaves getAttachmentCollectionCompleted unchanged.
+                    // A handler that is not in the list leaves getAttachmentCollectionCompleted
+                    // unchanged.
                     System.EventHandler<GetAttachmentCollectionCompletedEventArgs> newInst = ((System.EventHandler<GetAttachmentCollectionCompletedEventArgs>)(System.Delegate.Remove(newHandler, value)));
                     inst = System.Threading.Interlocked.CompareExchange(
                         ref this.getAttachmentCollectionCompleted, newInst, newHandler);
@@ -166,8 +170,8 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetListAndView operation completes.
         /// </summary>
         public event System.EventHandler<GetListAndViewCompletedEventArgs> GetListAndViewCompleted {
-            // The same pattern, on getListAndViewCompleted. Subscribing twice means two calls per completion until two
-            // removals.
+            // The same pattern, on getListAndViewCompleted. Subscribing twice means two calls per
+            // completion until two removals.
             add {
                 System.EventHandler<GetListAndViewCompletedEventArgs> inst = this.getListAndViewCompleted;
                 System.EventHandler<GetListAndViewCompletedEventArgs> newHandler;
@@ -229,8 +233,8 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetList operation completes.
         /// </summary>
         public event System.EventHandler<GetListCompletedEventArgs> GetListCompleted {
-            // The same pattern, on getListCompleted, separate from the getListCollectionCompleted list used by
-            // GetListCollectionCompleted.
+            // The same pattern, on getListCompleted, separate from the getListCollectionCompleted
+            // list used by GetListCollectionCompleted.
             add {
                 System.EventHandler<GetListCompletedEventArgs> inst = this.getListCompleted;
                 System.EventHandler<GetListCompletedEventArgs> newHandler;
@@ -292,8 +296,8 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetListContentTypesAndProperties operation completes.
         /// </summary>
         public event System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> GetListContentTypesAndPropertiesCompleted {
-            // The same pattern, on getListContentTypesAndPropertiesCompleted, a list distinct from getListContentTypesCompleted used by
-            // GetListContentTypesCompleted.
+            // The same pattern, on getListContentTypesAndPropertiesCompleted, a list distinct from
+            // getListContentTypesCompleted used by GetListContentTypesCompleted.
             add {
                 System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> inst = this.getListContentTypesAndPropertiesCompleted;
                 System.EventHandler<GetListContentTypesAndPropertiesCompletedEventArgs> newHandler;
@@ -351,8 +355,9 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the GetListItemChanges operation completes.
         /// </summary>
         public event System.EventHandler<GetListItemChangesCompletedEventArgs> GetListItemChangesCompleted {
-            // The same pattern, on getListItemChangesCompleted. Its list is apart from getListItemChangesSinceTokenCompleted and getListItemChangesWithKnowledgeCompleted used by the other
-            // item-change events.
+            // The same pattern, on getListItemChangesCompleted. Its list is apart from
+            // getListItemChangesSinceTokenCompleted and getListItemChangesWithKnowledgeCompleted
+            // used by the other item-change events.
             add {
                 System.EventHandler<GetListItemChangesCompletedEventArgs> inst = this.getListItemChangesCompleted;
                 System.EventHandler<GetListItemChangesCompletedEventArgs> newHandler;
@@ -559,8 +564,9 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the UpdateContentType operation completes.
         /// </summary>
         public event System.EventHandler<UpdateContentTypeCompletedEventArgs> UpdateContentTypeCompleted {
-            // The same pattern, on updateContentTypeCompleted, separate from the updateContentTypesXmlDocumentCompleted and updateContentTypeXmlDocumentCompleted lists of the XML-document
-            // update events.
+            // The same pattern, on updateContentTypeCompleted, separate from the
+            // updateContentTypesXmlDocumentCompleted and updateContentTypeXmlDocumentCompleted
+            // lists of the XML-document update events.
             add {
                 System.EventHandler<UpdateContentTypeCompletedEventArgs> inst = this.updateContentTypeCompleted;
                 System.EventHandler<UpdateContentTypeCompletedEventArgs> newHandler;
@@ -647,7 +653,8 @@ namespace SharePointCSVImporter.SharePoint.ListsService {
         /// Occurs when the UpdateList operation completes.
         /// </summary>
         public event System.EventHandler<UpdateListCompletedEventArgs> UpdateListCompleted {
-            // The same pattern, on updateListCompleted, not shared with updateListItemsCompleted used by UpdateListItemsCompleted.
+            // The same pattern, on updateListCompleted, not shared with updateListItemsCompleted
+            // used by UpdateListItemsCompleted.
             add {
                 System.EventHandler<UpdateListCompletedEventArgs> inst = this.updateListCompleted;
                 System.EventHandler<UpdateListCompletedEventArgs> newHandler;
